@@ -1,0 +1,13 @@
+using Xamarin.Forms;
+
+namespace issueTesting
+{
+	public partial class issueTestingPage : ContentPage
+	{
+		public issueTestingPage()
+		{
+			InitializeComponent();
+			BindingContext = new ViewModel();
+		}
+	}
+}
