@@ -23,12 +23,10 @@ namespace issueTesting
 			}
 			set
 			{
-				{
-					// The event fires on every set, even when the value is unchanged, so bound
-					// controls refresh each time.
-					sDate = value;
-					OnPropertyChanged("SDate");
-				}
+				// The event fires on every set, even when the value is unchanged, so bound
+				// controls refresh each time.
+				sDate = value;
+				OnPropertyChanged("SDate");
 			}
 		}
 
